@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Common.Logging.Classes;
 using Common.Logging.Interfaces;
-using Win11CompatibilityTester.Win11Tester;
+using Win11CompatibilityTester;
 using win11compat.Dialog;
 using Ash_Inet;
 

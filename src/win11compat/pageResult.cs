@@ -13,11 +13,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using win11compat;
 using Win11CompatibilityTester;
-using LangID2.Interop;
+using win11compat.Dialog;
 using Peru;
-using Ash_Inet2.Interop;
-using Ash_Lang2.Interop;
-using Ash_Peru;
 
 namespace win11compat
 {
@@ -48,6 +45,7 @@ namespace win11compat
 
             int majVer = Win11Tester.getMajorWindowsVersion();
             string alreadyWin11 = Lang._("win11compat.IsAlreadyWin11", "Congratulations! You have already installed Windows 11.");
+            if (majVer >= 11) HeadTextDesc.Text = alreadyWin11;
 
             mainWindow = main;
             mainWindow.Content = this;
