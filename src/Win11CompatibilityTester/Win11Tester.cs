@@ -161,10 +161,10 @@ namespace Win11CompatibilityTester
 
         public List<TestResult> testPartitionUEFI(ITesterInterface log)
         {
-            object firmware = readHklm(@"SYSTEM\CurrentControlSet\Control", "PEFirmwareType");
+            int? firmware = readHklm(@"SYSTEM\CurrentControlSet\Control", "PEFirmwareType") as int?;
             log.logLine("PEFirmwareType: " + firmware);
-            string text = firmware as int? == 2 ? "UEFI" : firmware as int? == 1 ? "BIOS" : "unknown firmware";
-            return new List<TestResult> { new TestResult(TestType.uefi, firmware as int? == 2, text) };
+            string text = firmware == 2 ? "UEFI" : firmware == 1 ? "BIOS" : "unknown firmware";
+            return new List<TestResult> { new TestResult(TestType.uefi, firmware == 2, text) };
         }
 
         /// <summary>
@@ -172,10 +172,10 @@ namespace Win11CompatibilityTester
         /// </summary>
         public List<TestResult> testSecureBoot(ITesterInterface log)
         {
-            object enabled = readHklm(@"SYSTEM\CurrentControlSet\Control\SecureBoot\State", "UEFISecureBootEnabled");
+            int? enabled = readHklm(@"SYSTEM\CurrentControlSet\Control\SecureBoot\State", "UEFISecureBootEnabled") as int?;
             log.logLine("UEFISecureBootEnabled: " + enabled);
-            string text = enabled as int? == 1 ? "enabled" : enabled as int? == 0 ? "supported, disabled" : "not supported";
-            return new List<TestResult> { new TestResult(TestType.secboot, enabled is int, text) };
+            string text = enabled == 1 ? "enabled" : enabled == 0 ? "supported, disabled" : "not supported";
+            return new List<TestResult> { new TestResult(TestType.secboot, enabled.HasValue, text) };
         }
 
         public List<TestResult> testTPM(ITesterInterface log)
