@@ -58,16 +58,21 @@ namespace win11compat
 
         /// <summary>
         /// Starts the helper with argument "1" through the "runas" verb, which asks Windows for
-        /// elevation. Process.Start returns without waiting for the helper, so the short pause
-        /// gives it time to act before the re-test reads the unlock state. The pause blocks the UI
-        /// thread.
+        /// elevation. The re-test waits for the helper to exit, so it reads the new unlock state;
+        /// the wait blocks the UI thread. A declined prompt throws, and then nothing has changed.
         /// </summary>
         private void OnUnlock(object sender, RoutedEventArgs e)
         {
            ProcessStartInfo proc = new ProcessStartInfo("win11unlockcmd.exe", "1");
             proc.Verb = "runas";
-            Process.Start(proc);
-            System.Threading.Thread.Sleep(500);
+            try
+            {
+                Process.Start(proc).WaitForExit();
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                return;
+            }
             OnStartTest(sender, e);
         }
 
@@ -90,8 +95,14 @@ namespace win11compat
             // Same launch as OnUnlock, with argument "0" to restore the checks.
             ProcessStartInfo proc = new ProcessStartInfo("win11unlockcmd.exe", "0");
             proc.Verb = "runas";
-            Process.Start(proc);
-            System.Threading.Thread.Sleep(500);
+            try
+            {
+                Process.Start(proc).WaitForExit();
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                return;
+            }
             OnStartTest(sender, e);
         }
 
