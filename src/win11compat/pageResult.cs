@@ -41,8 +41,6 @@ namespace win11compat
         /// </summary>
         public void Open(MainWindow main)
         {
-            DateTime dt = Win11Tester.getDatabaseTimeStamp();
-
             int majVer = Win11Tester.getMajorWindowsVersion();
             string alreadyWin11 = Lang._("win11compat.IsAlreadyWin11", "Congratulations! You have already installed Windows 11.");
             if (majVer >= 11) HeadTextDesc.Text = alreadyWin11;
@@ -423,8 +421,7 @@ namespace win11compat
         {
             mainWindow.logLine("OnAbout()");
             Common.AboutDialog dlg = new Common.AboutDialog(false);
-            AboutContentControl page01Control = new AboutContentControl();
-            dlg.Header = page01Control;
+            dlg.Header = new AboutContentControl();
             dlg.Width = 600;
             dlg.Height = 400;
             dlg.BackgroundBrush = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
@@ -468,8 +465,7 @@ namespace win11compat
             mainWindow.logLine("OnSettings()");
             // Language Selection
             Common.LanguageDialog dlg = new Common.LanguageDialog("Win11CompatCS", "", "");
-            AboutContentControl page01Control = new AboutContentControl();
-            dlg.Header = page01Control;
+            dlg.Header = new AboutContentControl();
             dlg.Title = Lang._("win11compat.LanguageDialog.Title", "Language Selection");
             dlg.BackgroundBrush = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
             dlg.Background = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
