@@ -424,7 +424,7 @@ namespace win11compat
             dlg.Header = new AboutContentControl();
             dlg.Width = 600;
             dlg.Height = 400;
-            dlg.BackgroundBrush = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
+            dlg.BackgroundBrush = new SolidColorBrush(Colors.White);
             dlg.Title = Codeman.ApplicationName;
             dlg.CenterOnParent(mainWindow);
             dlg.ProductText = Codeman.ApplicationName + " (" + Codeman.VersionLong + ")";
@@ -467,8 +467,8 @@ namespace win11compat
             Common.LanguageDialog dlg = new Common.LanguageDialog("Win11CompatCS", "", "");
             dlg.Header = new AboutContentControl();
             dlg.Title = Lang._("win11compat.LanguageDialog.Title", "Language Selection");
-            dlg.BackgroundBrush = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
-            dlg.Background = new SolidColorBrush(Color.FromArgb(255, 255, 255, 255));
+            dlg.BackgroundBrush = new SolidColorBrush(Colors.White);
+            dlg.Background = new SolidColorBrush(Colors.White);
             dlg.CenterOnParent(mainWindow);
             if (dlg.HandleShowModal())
             {
