@@ -61,7 +61,15 @@ namespace win11compat
         /// </summary>
         private void OnUnlock(object sender, RoutedEventArgs e)
         {
-           ProcessStartInfo proc = new ProcessStartInfo("win11unlockcmd.exe", "1");
+            if (RunUnlockCommand("1")) OnStartTest(sender, e);
+        }
+
+        /// <summary>
+        /// Runs win11unlockcmd elevated and waits for it; false when it did not run.
+        /// </summary>
+        private bool RunUnlockCommand(string arg)
+        {
+            ProcessStartInfo proc = new ProcessStartInfo("win11unlockcmd.exe", arg);
             proc.Verb = "runas";
             try
             {
@@ -69,9 +77,9 @@ namespace win11compat
             }
             catch (System.ComponentModel.Win32Exception)
             {
-                return;
+                return false;
             }
-            OnStartTest(sender, e);
+            return true;
         }
 
         private void OpenAskUnlock(object sender, RoutedEventArgs e)
@@ -91,17 +99,7 @@ namespace win11compat
         private void UndoUnlock(object sender, RoutedEventArgs e)
         {
             // Same launch as OnUnlock, with argument "0" to restore the checks.
-            ProcessStartInfo proc = new ProcessStartInfo("win11unlockcmd.exe", "0");
-            proc.Verb = "runas";
-            try
-            {
-                Process.Start(proc).WaitForExit();
-            }
-            catch (System.ComponentModel.Win32Exception)
-            {
-                return;
-            }
-            OnStartTest(sender, e);
+            if (RunUnlockCommand("0")) OnStartTest(sender, e);
         }
 
         /// <summary>
