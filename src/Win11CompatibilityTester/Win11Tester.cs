@@ -154,8 +154,9 @@ namespace Win11CompatibilityTester
         public List<TestResult> testHddSpace(ITesterInterface log)
         {
             DriveInfo drive = new DriveInfo(Environment.GetEnvironmentVariable("SystemDrive"));
-            long gb = drive.TotalSize / 1000000000;
-            log.logLine("Storage: " + drive.Name + " " + drive.TotalSize + " bytes");
+            long bytes = drive.TotalSize;
+            long gb = bytes / 1000000000;
+            log.logLine("Storage: " + drive.Name + " " + bytes + " bytes");
             return new List<TestResult> { new TestResult(TestType.hdd, gb >= 64, gb + " GB") };
         }
 
